@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+
+namespace HesabKetab
+{
+    public partial class Txt_Message : UserControl
+    {
+        #region "Start"
+        public Txt_Message()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region "Vars"
+        int int_Acc = 0;
+        int int_Act = 0;
+        #endregion
+
+        #region "Events"
+        private void Txt_Message_Load(object sender, EventArgs e)
+        {
+            
+        }
+        /// <summary>
+        /// Setting Text starts the blink cycle. The getter is the inherited one.
+        /// </summary>
+        public override string Text
+        {
+            set
+            { 
+                Lbl_Message.Text=value;
+                timer1.Enabled = true;
+            }
+        }
+        #endregion
+
+        #region "Timer"
+        /// <summary>
+        /// Each tick toggles visibility and int_Act counts the shows. The fifth show is hidden on
+        /// the same tick, so the label blinks four times over nine ticks, about 4.5 s at 500 ms.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (int_Acc == 0)
+            {
+                int_Acc = 1;
+                Lbl_Message.Visible = true;
+                int_Act++;
+            }
+            else
+            { 
+                int_Acc=0;
+                Lbl_Message.Visible = false;
+            }
+            
+            // Resetting both counters lets the next Text assignment start a fresh cycle.
+            if (int_Act > 4)
+            {
+                timer1.Enabled = false;
+                int_Act = 0;
+                int_Acc = 0; 
+                Lbl_Message.Visible = false;
+            }
+        } 
+        #endregion
+    }
+}
