@@ -16,6 +16,7 @@ namespace HesabKetab
 
         private void frmInviteTimerSetting_Load(object sender, EventArgs e)
         {
+            UDF_SetPerms();
             UDF_GetInfo();
         }
 

@@ -29,6 +29,7 @@ namespace HesabKetab
                     //Check CheckMenu
                     UDF_CheckMenuLcoks();
 
+                    HesabKetab.BLL.Class_GlobalVars.ThisLogedUserID = UDF_GetUserIDWithUserName(Txt_UserName.Text.Trim());
                     HesabKetab.BLL.Class_GlobalVars.ThisLogedUserName = Txt_UserName.Text.Trim();
                     Txt_Password.Text = "";
                     Txt_UserName.Text = "";

@@ -110,8 +110,8 @@ namespace HesabKetab
             // Txt_DelID is read-only, so apart from clearing, a grid selection is the only thing
             // that sets the ID used by Edit and Delete.
             Txt_DelID.Text = Dg_PhoneNumbers.Rows[Dg_PhoneNumbers.CurrentRow.Index].Cells["PhoneNumberID"].Value.ToString();
-            Cmb_Customer.SelectedValue = (Dg_PhoneNumbers.Rows[Dg_PhoneNumbers.CurrentRow.Index].Cells["CostumerID"].Value.ToString());
-            Cmb_NumberType.SelectedValue = (Dg_PhoneNumbers.Rows[Dg_PhoneNumbers.CurrentRow.Index].Cells["PhoneNumberTypeID"].Value.ToString());
+            Cmb_Customer.SelectedValue = (Dg_PhoneNumbers.Rows[Dg_PhoneNumbers.CurrentRow.Index].Cells["CostumerID"].Value);
+            Cmb_NumberType.SelectedValue = (Dg_PhoneNumbers.Rows[Dg_PhoneNumbers.CurrentRow.Index].Cells["PhoneNumberTypeID"].Value);
         }
 
         private void Btn_Create_Click(object sender, EventArgs e)

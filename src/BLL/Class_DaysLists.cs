@@ -6,7 +6,7 @@ namespace HesabKetab.BLL
     /// Converts Gregorian DateTime values to Persian (Shamsi) strings and back, with month and day
     /// always padded to two digits.
     /// </summary>
-    public static class Class_DaysLists
+    public static partial class Class_DaysLists
     {
         /// <summary>
         /// Output looks like "&lt;weekday&gt; yyyy/MM/dd ساعت H : M"; hour and minute are not

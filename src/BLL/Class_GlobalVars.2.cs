@@ -1,23 +1,15 @@
 namespace HesabKetab.BLL
 {
     /// <summary>
-    /// Process-wide signed-in user: the name is empty and the ID is 0 until set. frmLogin sets only
-    /// the name.
+    /// Process-wide signed-in user: the name is empty until frmLogin sets it with the ID.
     /// </summary>
-    static class Class_GlobalVars
+    static partial class Class_GlobalVars
     {
         //ThisLogedUser Name Var*****************************************
         static private string LogedUserName = "";
         static public string ThisLogedUserName
         { set { LogedUserName = value; }
           get { return LogedUserName; }
-        }
-
-        static private int LogedUserID = 0;
-        static public int ThisLogedUserID
-        {
-            set { LogedUserID = value; }
-            get { return LogedUserID; }
         }
     }
 }

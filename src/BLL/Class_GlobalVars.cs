@@ -2,7 +2,7 @@ using System;
 
 namespace HesabKetab.BLL
 {
-    public static class Class_GlobalVars
+    public static partial class Class_GlobalVars
     {
         /// <summary>
         /// Process-wide state shared across forms; 0 means no user has signed in.

@@ -100,7 +100,7 @@ namespace HesabKetab.DAL
         public static DateTime UDF_GetFirstDate()
         {
             DtsXtblHa.XtblPaymentsDatesDataTable dt = new DataBase.DtsXtblHa.XtblPaymentsDatesDataTable();
-            DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter adp = new DataBase.DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter();
+            DataBase.DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter adp = new DataBase.DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter();
             adp.Fill(dt);
            // Reads the first cell of the first row; an empty payments table makes Rows[0] throw
            // rather than return a default date.
@@ -109,7 +109,7 @@ namespace HesabKetab.DAL
         public static DateTime UDF_GetLastDate()
         {
             DtsXtblHa.XtblPaymentsDatesDataTable dt = new DataBase.DtsXtblHa.XtblPaymentsDatesDataTable();
-            DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter adp = new DataBase.DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter();
+            DataBase.DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter adp = new DataBase.DtsXtblHaTableAdapters.XtblPaymentsDatesTableAdapter();
             adp.FillByLast(dt);
             // Same as the first-date lookup but filled by the "last" query; it also throws when no
             // payments exist.

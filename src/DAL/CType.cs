@@ -1,0 +1,10 @@
+namespace HesabKetab.DAL
+{
+    /// <summary>
+    /// Menu (access) IDs that forms pass to Class_CheckAccessLevels by name.
+    /// </summary>
+    public static class CType
+    {
+        public const int InviteTimerSetting = 35;
+    }
+}
