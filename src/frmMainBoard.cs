@@ -42,10 +42,14 @@ namespace HesabKetab
 
         /// <summary>
         /// The backup runs before Application.Exit so the copy is taken while the process is still
-        /// alive; a copy that throws escapes this handler.
+        /// alive; a copy that throws escapes this handler. Application.Exit raises this event again,
+        /// which Bln_Closing lets through at once.
         /// </summary>
+        private bool Bln_Closing = false;
         private void frmMainBoard_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Bln_Closing) return;
+            Bln_Closing = true;
             if (this.Cbx_BackUp.Checked == true)
             {
                 this.UDF_CreateBackUp();
