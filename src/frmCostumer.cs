@@ -98,6 +98,8 @@ namespace HesabKetab
                 }
 
 
+                Class_tblPrjLogs.UDF_SaveLog("جدول tblCustomer  رکورد جدید " + Txt_SName.Text.Trim() + " ایجاد شد. ");
+
                 // The boxes are cleared before grdFill, but the refill's SelectionChanged may load
                 // the current row back into them.
                 txtClear();

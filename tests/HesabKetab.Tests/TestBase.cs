@@ -92,6 +92,7 @@ namespace HesabKetab.Tests
 
         /// <summary>
         /// Runs an action that shows a modal message box, closes the box and returns its text.
+        /// Mono's message box draws its text itself and keeps it in the private field msgbox_text.
         /// </summary>
         protected static string WithMessageBox(Action action)
         {
@@ -103,8 +104,8 @@ namespace HesabKetab.Tests
                 {
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        foreach (Control c in f.Controls) if (c is Label || c.GetType().Name.Contains("Label")) text = (text ?? "") + c.Text;
-                        if (text == null) text = f.Text;
+                        FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        text = field != null ? (string)field.GetValue(f) : f.Text;
                         f.Close();
                         timer.Stop();
                         return;
@@ -116,6 +117,68 @@ namespace HesabKetab.Tests
             timer.Stop();
             timer.Dispose();
             return text;
+        }
+
+        /// <summary>
+        /// Runs an action that opens a modal T, runs onOpen on it, hides it (ending ShowDialog; Mono then raises
+        /// FormClosing) and returns it; null if none opened.
+        /// </summary>
+        protected T WithDialog<T>(Action action, Action<T> onOpen = null) where T : Form
+        {
+            T found = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        found = (T)f;
+                        timer.Stop();
+                        if (onOpen != null) onOpen(found);
+                        f.Hide();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            timer.Dispose();
+            if (found != null) Opened.Add(found);
+            return found;
+        }
+
+        /// <summary>
+        /// Opens a form that cancels Application.Exit and notes the call in ExitCalled. Call it before opening the
+        /// forms under test: Mono's Exit closes the forms opened before it and, when not cancelled, posts a quit
+        /// message that would end the dialogs of later tests.
+        /// </summary>
+        protected bool ExitCalled;
+        protected void BlockExit()
+        {
+            Open<Form>().FormClosing += (s, e) =>
+            {
+                if (e.CloseReason == CloseReason.ApplicationExitCall) { ExitCalled = true; e.Cancel = true; }
+            };
+        }
+
+        protected static void Set(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, value);
+        }
+
+        /// <summary>
+        /// Adds a user holding the given menu rights (with valid access CRCs) and returns its ID.
+        /// </summary>
+        protected static int AddUser(string name, string password, bool activated, params int[] menus)
+        {
+            Class_tblUsers.UDF_CreateNewUser(name, password, name, name, "", activated);
+            int id = Class_tblUsers.UDF_GetUserID(name);
+            foreach (int m in menus)
+                Exec("insert into tblMenuAccessLevels (UserID, MenuID, AccessCRC, AccessDate) values (?, ?, ?, ?)",
+                    id, m, Class_tblMenuAccessLevels.UDF_MakeAccessCRC(id, m), DateTime.Now);
+            return id;
         }
 
         public void Dispose()
