@@ -104,6 +104,7 @@ namespace HesabKetab.Tests
                 {
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
+                        // Mono's MessageBoxForm draws its text itself and keeps it in a private field.
                         FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         text = field != null ? (string)field.GetValue(f) : f.Text;
                         f.Close();
@@ -179,6 +180,36 @@ namespace HesabKetab.Tests
                 Exec("insert into tblMenuAccessLevels (UserID, MenuID, AccessCRC, AccessDate) values (?, ?, ?, ?)",
                     id, m, Class_tblMenuAccessLevels.UDF_MakeAccessCRC(id, m), DateTime.Now);
             return id;
+        }
+
+        /// <summary>
+        /// The values a grid shows in one column, as text, top to bottom.
+        /// </summary>
+        protected static List<string> Cells(DataGridView grid, string column)
+        {
+            List<string> values = new List<string>();
+            foreach (DataGridViewRow row in grid.Rows) values.Add(Convert.ToString(row.Cells[column].Value));
+            return values;
+        }
+
+        /// <summary>
+        /// Selects a grid row anew, as a click on its first visible cell does.
+        /// </summary>
+        protected static void SelectRow(DataGridView grid, int index)
+        {
+            grid.CurrentCell = null;
+            foreach (DataGridViewCell cell in grid.Rows[index].Cells)
+                if (cell.Visible) { grid.CurrentCell = cell; break; }
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Midnight of a Shamsi date written "yyyy/MM/dd".
+        /// </summary>
+        protected static DateTime Shamsi(string date)
+        {
+            string[] parts = date.Split('/');
+            return new System.Globalization.PersianCalendar().ToDateTime(int.Parse(parts[0]), int.Parse(parts[1]), int.Parse(parts[2]), 0, 0, 0, 0);
         }
 
         public void Dispose()
