@@ -124,6 +124,9 @@ namespace HesabKetab.Tests
                     return;
                 }
             };
+            // Mono's file dialog opens in the folder it last used (~/.mono/mwf_config) and hangs when that folder is gone.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", Dir });
             timer.Start();
             Click(form, "cmdBrowse");
             timer.Stop();
