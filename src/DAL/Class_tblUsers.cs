@@ -75,17 +75,22 @@ namespace HesabKetab.DAL
 
         public static void UDF_SaveProfileMainWithOutPwa(string Str_UserName, string Str_NameOfUser, string Str_SNameOfUser, string Str_Mobile, bool Bln_Activated)
         {
-            Class_DbConnection Cls_Db = new Class_DbConnection();
-            Cls_Db.cmd.Parameters.Add("@IsUserAcivated", OleDbType.Boolean).Value = Bln_Activated;
-            Cls_Db.cmd.Parameters.Add("@PUsersName", OleDbType.VarWChar).Value = Str_UserName;
-            Cls_Db.UDF_ExecOleCommand("update tblUsers set IsUserAcivated = @IsUserAcivated where PUsersName = @PUsersName");
+            UDF_SaveActivation(Str_UserName, Bln_Activated);
             UDF_SaveProfileNoPassword(Str_UserName, Str_NameOfUser, Str_SNameOfUser, Str_Mobile);
         }
 
         public static void UDF_SaveProfileMainWithPwa(string Str_UserName, string Str_Password, string Str_NameOfUser, string Str_SNameOfUser, string Str_Mobile, bool Bln_Activated)
         {
+            UDF_SaveActivation(Str_UserName, Bln_Activated);
             UDF_SaveProfileNoPassword(Str_UserName, SL.Class_EncDencPwa.UDF_EncryptPassword(Str_Password), Str_NameOfUser, Str_SNameOfUser, Str_Mobile);
-            UDF_SaveProfileMainWithOutPwa(Str_UserName, Str_NameOfUser, Str_SNameOfUser, Str_Mobile, Bln_Activated);
+        }
+
+        private static void UDF_SaveActivation(string Str_UserName, bool Bln_Activated)
+        {
+            Class_DbConnection Cls_Db = new Class_DbConnection();
+            Cls_Db.cmd.Parameters.Add("@IsUserAcivated", OleDbType.Boolean).Value = Bln_Activated;
+            Cls_Db.cmd.Parameters.Add("@PUsersName", OleDbType.VarWChar).Value = Str_UserName;
+            Cls_Db.UDF_ExecOleCommand("update tblUsers set IsUserAcivated = @IsUserAcivated where PUsersName = @PUsersName");
         }
 
         public static string UDF_DeleteUser(string Str_UserName)
