@@ -114,7 +114,7 @@ namespace HesabKetab.DAL
                 // The log line below runs only when the delete does not throw.
                 tblPhoneNumbersTableAdapter.DeletePhoneNumber(int_PhoneNumberID);
                 Class_tblPrjLogs.UDF_SaveLog("جدول tblPhoneNumbers  رکورد " + int_PhoneNumberID.ToString() + " حذف شد. ");
-                return "رکورد ویرایش شد . . .";
+                return "رکورد حذف شد . . .";
 
 
             }

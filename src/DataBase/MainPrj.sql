@@ -59,7 +59,7 @@ CREATE TABLE tblInviteMinutes (
 
 CREATE TABLE tblInvites (
     InviteID INTEGER PRIMARY KEY AUTOINCREMENT,
-    CustomerID INTEGER,
+    CustomerID INTEGER REFERENCES tblCustomer(CustomerID),
     CreatorID INTEGER,
     InviteDateTime DATETIME,
     InviteDescription TEXT
@@ -68,7 +68,7 @@ CREATE TABLE tblInvites (
 CREATE TABLE tblPhoneNumbers (
     PhoneNumberID INTEGER PRIMARY KEY AUTOINCREMENT,
     PhoneNumberTypeID INTEGER,
-    CostumerID INTEGER,
+    CostumerID INTEGER REFERENCES tblCustomer(CustomerID),
     PhoneNumber TEXT,
     CreatorID INTEGER,
     CreationDate DATETIME

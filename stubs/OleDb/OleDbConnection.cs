@@ -42,7 +42,12 @@ namespace System.Data.OleDb
         public override string ServerVersion { get { return Inner.ServerVersion; } }
         public override ConnectionState State { get { return Inner.State; } }
         public override void ChangeDatabase(string databaseName) { Inner.ChangeDatabase(databaseName); }
-        public override void Open() { Inner.Open(); }
+        public override void Open()
+        {
+            Inner.Open();
+            // Jet enforces the database's relationships; SQLite checks foreign keys only where a connection asks.
+            using (SqliteCommand command = new SqliteCommand("PRAGMA foreign_keys = ON", Inner)) command.ExecuteNonQuery();
+        }
         public override void Close() { Inner.Close(); }
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return Inner.BeginTransaction(isolationLevel); }
         protected override DbCommand CreateDbCommand() { return new OleDbCommand("", this); }

@@ -53,6 +53,21 @@ namespace HesabKetab.Tests
         }
 
         [Fact]
+        public void Customer_with_a_meeting_is_not_deleted()
+        {
+            Exec("INSERT INTO tblCustomer (CreatorID, CusName, CusSName) VALUES (1, 'علی', 'رضایی')");
+            Exec("INSERT INTO tblInvites (CustomerID, CreatorID, InviteDescription) VALUES (1, 1, 'قرارداد')");
+            frmCostumer form = Open<frmCostumer>();
+            SelectRow(Get<DataGridView>(form, "Grd_Customers"), 0);
+            Click(form, "Btn_Delete");
+            Click(form, "Btn_Save");
+            Assert.StartsWith("ابن مشتری دارای تراکنش می باشد و قابل حذف نیست", Message(form));
+            Assert.Equal(1, Query("SELECT * FROM tblCustomer").Rows.Count);
+            Assert.Equal(1, Query("SELECT * FROM tblInvites").Rows.Count);
+            Assert.Equal(0, Query("SELECT * FROM tblPrjLogs").Rows.Count);
+        }
+
+        [Fact]
         public void Edit_with_a_picture_file_stores_it_and_edit_without_one_keeps_it()
         {
             Exec("INSERT INTO tblCustomer (CreatorID, CusName, CusSName) VALUES (1, 'علی', 'رضایی')");

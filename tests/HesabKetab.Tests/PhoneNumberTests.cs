@@ -56,6 +56,7 @@ namespace HesabKetab.Tests
             SelectRow(grid, 1);
             Click(form, "Btn_Delete");
             Click(form, "Btn_Save");
+            Assert.Equal("رکورد حذف شد . . .", Message(form));
             Assert.Equal(new[] { "09129998877" }, Cells(grid, "PhoneNumber"));
             Assert.Equal(1, Query("SELECT * FROM tblPhoneNumbers").Rows.Count);
             DataTable logs = Query("SELECT LogDescription FROM tblPrjLogs ORDER BY PrjLogID");
