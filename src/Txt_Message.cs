@@ -23,13 +23,16 @@ namespace HesabKetab
             
         }
         /// <summary>
-        /// Setting Text starts the blink cycle. The getter is the inherited one.
+        /// Setting Text stores it and starts a fresh blink cycle. The getter is the inherited one.
         /// </summary>
         public override string Text
         {
             set
             { 
+                base.Text = value;
                 Lbl_Message.Text=value;
+                int_Act = 0;
+                int_Acc = 0;
                 timer1.Enabled = true;
             }
         }

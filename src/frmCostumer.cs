@@ -309,6 +309,8 @@ namespace HesabKetab
 
                     ad.FillByPic(dt, int.Parse(Txt_DelID.Text.Trim()));
 
+                    // The picture shown so far is replaced below, here or in the catch.
+                    if (Pic_Member.Image != null) Pic_Member.Image.Dispose();
 
                     // Any failure here shows the placeholder instead: no row found, a DBNull
                     // picture that cannot be cast to byte[], or bytes that are not an image.
@@ -335,6 +337,7 @@ namespace HesabKetab
                             // 136/2-30=38 and 163/2-40=41 with integer division. StretchImage then
                             // scales the whole bitmap into the box.
                             graph.DrawString("بدون عکس", Control.DefaultFont, Brushes.Black, Pic_Member.Width / 2 - 30, Pic_Member.Height / 2 - 40);
+                            fontStyle.Dispose();
                         }
                     }
 

@@ -96,17 +96,22 @@ namespace HesabKetab
 			try
 			{
 				// Txt_DelID is filled only by grid selection, so with nothing selected int.Parse
-				// throws and the message is shown instead.
+				// throws and the message is shown instead; any other error shows its own text.
 				Class_tblPayments.UDF_DeletePayment(int.Parse(this.Txt_DelID.Text.Trim()));
 				this.Btn_Search.PerformClick();
 			}
-			catch
+			catch (System.Exception ex)
 			{
-				MessageBox.Show("رکوردی برای حذف انتخاب نشده است");
+				MessageBox.Show(this.Txt_DelID.Text.Trim() == "" ? "رکوردی برای حذف انتخاب نشده است" : ex.Message);
 			}
 		}
 		private void Btn_Save_Click(object sender, System.EventArgs e)
 		{
+			if (this.int_IsSave != 0 && this.Txt_Price.Text.Trim() == "")
+			{
+				MessageBox.Show("فیلد مبلغ باید وارد شود");
+				return;
+			}
 			if (this.int_IsSave == 1)
 			{
 				Class_tblPayments.UDF_SavePayments(Class_Clean.UDF_CleanPersianDate(this.persianDateTimePicker1.Value.ToString()), decimal.Parse(this.Txt_Price.Text.Trim()), this.Txt_DocDesc.Text.Trim());
@@ -121,9 +126,10 @@ namespace HesabKetab
 					Class_tblPayments.UDF_EditPayments(int.Parse(this.Txt_DelID.Text.Trim()), Class_Clean.UDF_CleanPersianDate(this.persianDateTimePicker1.Value.ToString()), decimal.Parse(this.Txt_Price.Text.Trim()), this.Txt_DocDesc.Text.Trim());
 					this.Btn_Search.PerformClick();
 				}
-				catch
+				catch (System.Exception ex)
 				{
-					MessageBox.Show("رکوردی برای ویرایش انتخاب نشده است");
+					MessageBox.Show(this.Txt_DelID.Text.Trim() == "" ? "رکوردی برای ویرایش انتخاب نشده است" : ex.Message);
+					return;
 				}
 				this.UDF_ClearText();
 				this.UDF_MakeGroupAfter();

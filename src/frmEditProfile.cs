@@ -53,7 +53,7 @@ namespace HesabKetab
 
         private void Btn_Edit_Click(object sender, EventArgs e)
         {
-            if ((Txt_CurrentPassword.Text.Trim() == "") && (Txt_NewPass.Text.Trim() == ""))
+            if (Txt_NewPass.Text.Trim() == "")
             {
                 DAL.Class_tblUsers.UDF_SaveProfileNoPassword(Txt_UserName.Text.Trim(), 
                                                              Txt_Name.Text.Trim(),

@@ -92,7 +92,7 @@ namespace HesabKetab
 
         private void Btn_Cancel_Click(object sender, EventArgs e)
         {
-            UDF_MakeGroupAfter(); UDF_GetListOfUsers();
+            UDF_MakeGroupAfter(); UDF_GetListOfUsers(); Txt_UserName.ReadOnly = true;
         }
 
         //Create / Edit / Delete true
@@ -114,9 +114,7 @@ namespace HesabKetab
             }
             else if (int_IsSave == 2)
             {UDF_EditUser();
-                // PerformClick raises Click only while Btn_Search is enabled, so the grid reloads
-                // after an edit only for users holding right 14.
-                UDF_ClearText(); UDF_MakeGroupAfter(); Btn_Search.PerformClick();
+                UDF_ClearText(); UDF_MakeGroupAfter(); UDF_GetListOfUsers();
                 txt_Message1.Text = "ویرایش انجام شد . . .";
             }
             else if (int_IsSave == 3)
@@ -147,6 +145,8 @@ namespace HesabKetab
 
         private void Btn_Delete_Click(object sender, EventArgs e)
         {
+            if (String.IsNullOrWhiteSpace(Txt_UserName.Text))
+                {txt_Message1.Text = "رکوردی برای حذف انتخاب نشده است";return; }
             try { int_IsSave = 3; Grp_Confirm.BringToFront(); Grp_Change.Visible = false; }
             catch{txt_Message1.Text = "رکوردی برای حذف انتخاب نشده است"; }
         }

@@ -27,7 +27,7 @@ namespace HesabKetab
                 if (HesabKetab.DAL.Class_tblUsers.UDF_LoginUser(Txt_UserName.Text.Trim(), Txt_Password.Text.Trim()) == true)
                 {
                     //Check CheckMenu
-                    UDF_CheckMenuLcoks();
+                    if (!UDF_CheckMenuLcoks()) return;
 
                     HesabKetab.BLL.Class_GlobalVars.ThisLogedUserID = UDF_GetUserIDWithUserName(Txt_UserName.Text.Trim());
                     HesabKetab.BLL.Class_GlobalVars.ThisLogedUserName = Txt_UserName.Text.Trim();
@@ -77,9 +77,9 @@ namespace HesabKetab
 
         /// <summary>
         /// The progress bar counts two checks: menu CRC, then menu access CRC. Application.Exit
-        /// returns to the caller, so the second check still runs after the first fails.
+        /// returns to the caller, so a failed check returns false and the caller stops the login.
         /// </summary>
-        private void UDF_CheckMenuLcoks()
+        private bool UDF_CheckMenuLcoks()
         {
             Pg_1.Visible = true;
             Pg_1.Minimum = 0;
@@ -92,6 +92,7 @@ namespace HesabKetab
             {
                 MessageBox.Show("اشکال در تنظیمات دسترسی فرمها");
                 Application.Exit();
+                return false;
             }
 
             if (HesabKetab.DAL.Class_tblMenuAccessLevels.UDF_CheckMenuAccessCRC() == true)
@@ -102,8 +103,9 @@ namespace HesabKetab
             {
                 MessageBox.Show("اشکال در تنظیمات دسترسی کاربران");
                 Application.Exit();
+                return false;
             }
-
+            return true;
         }
 
         private void Btn_Compress_Click(object sender, EventArgs e)
@@ -126,6 +128,8 @@ namespace HesabKetab
                 // If Database Exists
                 if (System.IO.File.Exists(Path + Database))
                 {
+                    // A temp.mdb left by an interrupted compaction would make CompactDatabase fail.
+                    System.IO.File.Delete(tempfile);
                     DAO.DBEngine dbEngine = new DAO.DBEngine();
 
                     dbEngine.CompactDatabase(

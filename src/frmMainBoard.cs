@@ -179,17 +179,18 @@ namespace HesabKetab
                 }
                 else
                 {
-                    // With the queue empty, polling resumes; the interval is _ImportTime * 2000,
-                    // twice the one set on load.
+                    // With the queue empty, polling resumes at the interval set on load.
                     timer1.Enabled = true;
                     timer2.Enabled = false;
                     dtTimer = new DataTable();
                     DAL.Class_tblInviteMinutes.UDF_IsTimerEnabled();
-                    timer1.Interval = DAL.Class_tblInviteMinutes._ImportTime * 2000;
+                    timer1.Interval = DAL.Class_tblInviteMinutes._ImportTime * 1000;
                 }
             }
             catch
             {
+                // Drops the row that failed, so the next tick goes on with the rest of the queue.
+                if (dtTimer.Rows.Count > 0) dtTimer.Rows.RemoveAt(0);
                 notifyIcon1.Icon = System.Drawing.SystemIcons.Information;
                 notifyIcon1.Visible = true;
                 notifyIcon1.ShowBalloonTip(5000,

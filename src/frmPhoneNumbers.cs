@@ -201,7 +201,6 @@ namespace HesabKetab
                                                                              Int32.Parse(Cmb_Customer.SelectedValue.ToString().Trim()),                                                                           
                                                                              Txt_PhoneNumber.Text.Trim());
                     txtClear();
-                    txt_Message1.Text = "رکورد مورد نظر ویرایش شد";
                     grdFill();
                     UDF_MakeGroupAfter();
                 }

@@ -130,9 +130,16 @@ namespace HesabKetab
             // The user filter starts on the logged-in user.
             Cmb_Users.SelectedValue = Class_GlobalVars.ThisLogedUserID;
 
-            // The pickers start at the first and last payment dates returned by the data layer.
-            Shamsi_From.Value = (FreeControls.PersianDate)DAL.Class_tblPayments.UDF_GetFirstDate();
-            Shamsi_To.Value = (FreeControls.PersianDate)DAL.Class_tblPayments.UDF_GetLastDate();
+            // The pickers start at the first and last payment dates returned by the data layer; with
+            // no payments yet both stay on today.
+            try
+            {
+                Shamsi_From.Value = (FreeControls.PersianDate)DAL.Class_tblPayments.UDF_GetFirstDate();
+                Shamsi_To.Value = (FreeControls.PersianDate)DAL.Class_tblPayments.UDF_GetLastDate();
+            }
+            catch (IndexOutOfRangeException)
+            {
+            }
         }
         private void Cbx_AllReport_CheckedChanged(object sender, EventArgs e)
         {
@@ -210,9 +217,9 @@ namespace HesabKetab
 
                     NewReport.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
                 // Restores the cursor after the try block, whether or not the report opened.
                 Cursor.Current = Cursors.Default;

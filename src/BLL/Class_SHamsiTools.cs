@@ -175,11 +175,9 @@ namespace HesabKetab.BLL
         private int UDF_IsKabiseh(string shamsiYaer)
         {
             int ret = 0;
-            // Applies the 4/100/400 rules to year + 1 and returns 0 when they pass, else 1. E.g.
-            // 1403 gives 1404 % 4 == 0, so 0. 1399 gives 1400, divisible by 100 but not 400, so 1.
-            if (((int.Parse(shamsiYaer) + 1) % 100 == 0) && ((int.Parse(shamsiYaer) + 1) % 400 == 0))
-                ret = 0;
-            else if (((int.Parse(shamsiYaer) + 1) % 100 != 0) && ((int.Parse(shamsiYaer) + 1) % 4 == 0))
+            // Returns 0 for a Persian leap year (1399, 1403, 1408), else 1, as PersianCalendar
+            // counts them.
+            if (new PersianCalendar().IsLeapYear(int.Parse(shamsiYaer)))
                 ret = 0;
             else
                 ret = 1;

@@ -41,7 +41,8 @@ namespace HesabKetab.DAL
            int_ImportTime = int.Parse(dt.Rows[1][1].ToString());
            int_ShowTime = int.Parse(dt.Rows[2][1].ToString());
            // Any stored value other than 1 counts as disabled.
-           return(int.Parse(dt.Rows[3][1].ToString()) == 1 ? true : false);
+           Bln_TimerState = int.Parse(dt.Rows[3][1].ToString()) == 1 ? true : false;
+           return Bln_TimerState;
         }
 
         public static int _InviteDays { get { return int_InviteDays; } }

@@ -55,16 +55,17 @@ namespace HesabKetab.DAL
             {
                 try
                 {
-                    ta.DeleteWithInvID(int_InviteID);
+                    if (ta.DeleteWithInvID(int_InviteID) == 0)
+                        return "رکوردی برای حذف وجود ندارد";
 
                     Class_tblPrjLogs.UDF_SaveLog("جدول tblInvites  رکورد " + int_InviteID.ToString() + " حذف شد. ");
 
                     return "رکورد مورد نظر حذف گردید . . .";
 
                 }
-                catch
+                catch (Exception ex)
                 {
-                    return "رکوردی برای حذف وجود ندارد";
+                    return ex.Message;
                 }
             }
 
@@ -96,9 +97,9 @@ namespace HesabKetab.DAL
                     return "ویرایش با موفقیت انجام شد";
 
                 }
-                catch
+                catch (Exception ex)
                 {
-                    return "رکوردی برای ویرایش وجود ندارد";
+                    return ex.Message;
                 }
 
 

@@ -24,6 +24,8 @@ namespace HesabKetab.Tests
             Assert.Equal(1, tools.UDF_IsSHamsiDate("1402-01-01"));
             Assert.Equal(0, tools.UDF_IsSHamsiDate("1403/12/30"));
             Assert.Equal(1, tools.UDF_IsSHamsiDate("1402/12/30"));
+            Assert.Equal(0, tools.UDF_IsSHamsiDate("1399/12/30"));
+            Assert.Equal(1, tools.UDF_IsSHamsiDate("1407/12/30"));
         }
 
         [Fact]

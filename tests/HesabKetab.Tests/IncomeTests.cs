@@ -42,10 +42,12 @@ namespace HesabKetab.Tests
         }
 
         [Fact]
-        public void Delete_with_no_row_chosen_shows_its_message()
+        public void Delete_with_no_row_chosen_and_an_empty_amount_show_their_messages()
         {
             frmDaramadHa form = Open<frmDaramadHa>();
             Assert.Equal("رکوردی برای حذف انتخاب نشده است", WithMessageBox(() => Click(form, "Btn_Delete")));
+            Assert.Equal("فیلد مبلغ باید وارد شود", WithMessageBox(() => Add(form, "1403/01/05", "", "اجاره")));
+            Assert.Equal(0, Query("SELECT * FROM tblPayments").Rows.Count);
         }
 
         private static void Add(frmDaramadHa form, string date, string price, string description)

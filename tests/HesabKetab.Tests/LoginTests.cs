@@ -43,6 +43,20 @@ namespace HesabKetab.Tests
         }
 
         [Fact]
+        public void Sign_in_stops_when_a_menu_crc_check_fails()
+        {
+            Exec("update tblMenus set MenuCRC = 'x' where MenuID = 5");
+            BlockExit();
+            frmLogin login = SignInForm("admin", "admin");
+            string first = null, second = null;
+            // Two message watchers, so a login that goes on to a second check cannot hang on its box.
+            Assert.Null(WithDialog<frmMainBoard>(() => second = WithMessageBox(() => first = WithMessageBox(() => Click(login, "Btn_OK"))), b => Set(b, "Bln_Closing", true)));
+            Assert.Equal("اشکال در تنظیمات دسترسی فرمها", first ?? second);
+            Assert.True(ExitCalled);
+            Assert.Equal(0, Class_GlobalVars.ThisLogedUserID);
+        }
+
+        [Fact]
         public void Menu_crc_checks_fail_on_a_tampered_row()
         {
             Assert.True(Class_tblMenus.UDF_ChaeckMenuCrc());

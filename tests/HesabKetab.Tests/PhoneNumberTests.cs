@@ -48,7 +48,7 @@ namespace HesabKetab.Tests
             Click(form, "Btn_Edit");
             Type(form, "Txt_PhoneNumber", "09129998877");
             Click(form, "Btn_Save");
-            Assert.Equal("رکورد مورد نظر ویرایش شد", Message(form));
+            Assert.Equal("رکورد ویرایش شد . . .", Message(form));
             Assert.Equal(new[] { "09129998877", "02155551234" }, Cells(grid, "PhoneNumber"));
             DataRow row = Query("SELECT PhoneNumberTypeID, CostumerID, PhoneNumber, CreatorID FROM tblPhoneNumbers WHERE PhoneNumberID = 2").Rows[0];
             Assert.Equal(new[] { "2", "2", "09129998877", "1" }, new[] { row[0].ToString(), row[1].ToString(), row[2].ToString(), row[3].ToString() });

@@ -24,6 +24,9 @@ namespace HesabKetab.Tests
             Assert.True(Class_tblUsers.UDF_LoginUser("admin", "admin"));
 
             Type(form, "Txt_CurrentPassword", "admin");
+            Click(form, "Btn_Edit");
+            Assert.True(Class_tblUsers.UDF_LoginUser("admin", "admin"));
+
             Type(form, "Txt_NewPass", "new-pass");
             Click(form, "Btn_Edit");
             Assert.Equal("ویرایش انجام شد . . .", Message(form));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using HesabKetab.DAL;
 using Xunit;
 
 namespace HesabKetab.Tests
@@ -68,6 +69,30 @@ namespace HesabKetab.Tests
             {
                 report.Close();
             }
+        }
+
+        [Fact]
+        public void Reports_open_on_today_with_no_payments()
+        {
+            Exec("DELETE FROM tblPayments");
+            // Mono hands an exception thrown in Load to Application.ThreadException.
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => thrown = e.Exception;
+            Application.ThreadException += handler;
+            frmViewReports form = Open<frmViewReports>();
+            Application.ThreadException -= handler;
+            Assert.Null(thrown);
+            Assert.StartsWith(HesabKetab.BLL.Class_SHamsiTools.UDF_MiladiToShmasiSt(DateTime.Now), Get<FreeControls.PersianDateTimePicker>(form, "Shamsi_From").Value.ToString());
+        }
+
+        [Fact]
+        public void Print_shows_the_error_when_a_row_has_no_user()
+        {
+            Class_tblUsers.UDF_DeleteUser("sara");
+            frmViewReports form = Open<frmViewReports>();
+            Get<CheckBox>(form, "Cbx_AllReport").Checked = true;
+            Click(form, "Btn_Search");
+            Assert.NotNull(WithMessageBox(() => Click(form, "button1")));
         }
 
         private static string Ledger(DataGridView grid)

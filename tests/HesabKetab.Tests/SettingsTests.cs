@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using HesabKetab.DAL;
 using Xunit;
 
 namespace HesabKetab.Tests
@@ -21,6 +23,7 @@ namespace HesabKetab.Tests
             frmInviteTimerSetting form = Open<frmInviteTimerSetting>();
             Assert.Equal(new[] { "3", "30", "10" }, Boxes.Select(b => Get<TextBox>(form, b).Text));
             Assert.True(Get<CheckBox>(form, "Cbx_State").Checked);
+            Assert.True(Class_tblInviteMinutes.UDF_IsTimerEnabled() && Class_tblInviteMinutes._TimerState);
             Type(form, "Txt_InvetesDays", "5");
             Type(form, "Txt_ImportTime", "60");
             Type(form, "Txt_ShowTime", "20");
@@ -28,6 +31,19 @@ namespace HesabKetab.Tests
             Click(form, "Btn_Save");
             Assert.Equal("تغییرات اعمال شد. . . ", Message(form));
             Assert.Equal(new[] { 5, 60, 20, 0 }, Stored());
+        }
+
+        [Fact]
+        public void A_message_set_again_blinks_a_whole_cycle()
+        {
+            frmInviteTimerSetting form = Open<frmInviteTimerSetting>();
+            Txt_Message message = Get<Txt_Message>(form, "txt_Message1");
+            MethodInfo tick = typeof(Txt_Message).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Click(form, "Btn_Save");
+            for (int i = 0; i < 6; i++) tick.Invoke(message, new object[] { null, EventArgs.Empty });
+            Click(form, "Btn_Save");
+            for (int i = 0; i < 8; i++) tick.Invoke(message, new object[] { null, EventArgs.Empty });
+            Assert.True(Get<Timer>(message, "timer1").Enabled);
         }
 
         [Fact]

@@ -21,6 +21,9 @@ namespace HesabKetab.Tests
             DataGridView grid = Get<DataGridView>(form, "Grd_Users");
             CheckBox active = Get<CheckBox>(form, "Cbx_UserState");
             Assert.Equal(1, grid.Rows.Count);
+            Click(form, "Btn_Create");
+            Click(form, "Btn_Cancel");
+            Assert.True(Get<TextBox>(form, "Txt_UserName").ReadOnly);
 
             Click(form, "Btn_Create");
             Type(form, "Txt_UserName", "ali");
