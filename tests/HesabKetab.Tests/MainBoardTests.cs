@@ -27,11 +27,6 @@ namespace HesabKetab.Tests
             return board;
         }
 
-        static void Tick(frmMainBoard board, string handler)
-        {
-            board.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(board, new object[] { null, EventArgs.Empty });
-        }
-
         [Fact]
         public void Buttons_follow_the_signed_in_users_rights()
         {

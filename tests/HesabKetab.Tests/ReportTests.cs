@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using HesabKetab.BLL;
 using HesabKetab.DAL;
 using Xunit;
 
@@ -82,7 +83,7 @@ namespace HesabKetab.Tests
             frmViewReports form = Open<frmViewReports>();
             Application.ThreadException -= handler;
             Assert.Null(thrown);
-            Assert.StartsWith(HesabKetab.BLL.Class_SHamsiTools.UDF_MiladiToShmasiSt(DateTime.Now), Get<FreeControls.PersianDateTimePicker>(form, "Shamsi_From").Value.ToString());
+            Assert.StartsWith(Class_SHamsiTools.UDF_MiladiToShmasiSt(DateTime.Now), Get<FreeControls.PersianDateTimePicker>(form, "Shamsi_From").Value.ToString());
         }
 
         [Fact]

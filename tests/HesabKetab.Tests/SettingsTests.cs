@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using HesabKetab.DAL;
 using Xunit;
@@ -38,11 +37,10 @@ namespace HesabKetab.Tests
         {
             frmInviteTimerSetting form = Open<frmInviteTimerSetting>();
             Txt_Message message = Get<Txt_Message>(form, "txt_Message1");
-            MethodInfo tick = typeof(Txt_Message).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
             Click(form, "Btn_Save");
-            for (int i = 0; i < 6; i++) tick.Invoke(message, new object[] { null, EventArgs.Empty });
+            for (int i = 0; i < 6; i++) Tick(message, "timer1_Tick");
             Click(form, "Btn_Save");
-            for (int i = 0; i < 8; i++) tick.Invoke(message, new object[] { null, EventArgs.Empty });
+            for (int i = 0; i < 8; i++) Tick(message, "timer1_Tick");
             Assert.True(Get<Timer>(message, "timer1").Enabled);
         }
 

@@ -164,6 +164,14 @@ namespace HesabKetab.Tests
             };
         }
 
+        /// <summary>
+        /// Runs a private event handler such as a timer's Tick, as its event would.
+        /// </summary>
+        protected static void Tick(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
         protected static void Set(object owner, string name, object value)
         {
             owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, value);
