@@ -23,7 +23,7 @@ namespace HesabKetab
         private void UDF_SetPerms()
         {
             Btn_Save.Enabled =
-                HesabKetab.DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(CType.InviteTimerSetting,
+                HesabKetab.DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(Class_MenuIDs.InviteTimerSetting,
                                                                                 HesabKetab.BLL.Class_GlobalVars.
                                                                                     ThisLogedUserID);
         }

@@ -235,7 +235,7 @@ namespace HesabKetab
 
             this.Btn_InviteAdm.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(27, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
             
-            this.Btn_InviteSetting.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(35, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_InviteSetting.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(DAL.Class_MenuIDs.InviteTimerSetting, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
 
             this.Btn_UserAccess.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(21, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
         }
