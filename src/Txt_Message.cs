@@ -13,8 +13,8 @@ namespace HesabKetab
         #endregion
 
         #region "Vars"
-        int int_Acc = 0;
-        int int_Act = 0;
+        int int_IsShown = 0;
+        int int_ShowCount = 0;
         #endregion
 
         #region "Events"
@@ -31,8 +31,8 @@ namespace HesabKetab
             { 
                 base.Text = value;
                 Lbl_Message.Text=value;
-                int_Act = 0;
-                int_Acc = 0;
+                int_ShowCount = 0;
+                int_IsShown = 0;
                 timer1.Enabled = true;
             }
         }
@@ -40,29 +40,29 @@ namespace HesabKetab
 
         #region "Timer"
         /// <summary>
-        /// Each tick toggles visibility and int_Act counts the shows. The fifth show is hidden on
+        /// Each tick toggles visibility and int_ShowCount counts the shows. The fifth show is hidden on
         /// the same tick, so the label blinks four times over nine ticks, about 4.5 s at 500 ms.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (int_Acc == 0)
+            if (int_IsShown == 0)
             {
-                int_Acc = 1;
+                int_IsShown = 1;
                 Lbl_Message.Visible = true;
-                int_Act++;
+                int_ShowCount++;
             }
             else
             { 
-                int_Acc=0;
+                int_IsShown=0;
                 Lbl_Message.Visible = false;
             }
             
             // Resetting both counters lets the next Text assignment start a fresh cycle.
-            if (int_Act > 4)
+            if (int_ShowCount > 4)
             {
                 timer1.Enabled = false;
-                int_Act = 0;
-                int_Acc = 0; 
+                int_ShowCount = 0;
+                int_IsShown = 0; 
                 Lbl_Message.Visible = false;
             }
         } 

@@ -65,14 +65,14 @@ namespace HesabKetab
 
         private void Btn_Creadit_Click(object sender, EventArgs e)
         {
-            frmDaramadHa frmDbts = new frmDaramadHa();
-            frmDbts.ShowDialog();
+            frmDaramadHa frmDrh = new frmDaramadHa();
+            frmDrh.ShowDialog();
         }
 
         private void Btn_Debts_Click(object sender, EventArgs e)
         {
-            frmPardakhtHa frmCrdt = new frmPardakhtHa();
-            frmCrdt.ShowDialog();
+            frmPardakhtHa frmPrh = new frmPardakhtHa();
+            frmPrh.ShowDialog();
         }
 
         private void Btn_Report_Click(object sender, EventArgs e)
@@ -95,8 +95,8 @@ namespace HesabKetab
 
         private void Btn_Customer_Click(object sender, EventArgs e)
         {
-            frmCostumer frmOps = new frmCostumer();
-            frmOps.ShowDialog();
+            frmCostumer frmCus = new frmCostumer();
+            frmCus.ShowDialog();
         }
 
         private void Btn_InviteSetting_Click(object sender, EventArgs e)

@@ -39,7 +39,7 @@ namespace HesabKetab
                     }
         }
 
-        private void cmb1Fill()
+        private void UDF_CmbNumberTypeFill()
         {
             Class_DbConnection myDB = new Class_DbConnection();
             Cmb_NumberType.DataSource = myDB.UDF_SelectStatement("SELECT tblPhoneNumberTypes.PhonesTypeID,"
@@ -49,7 +49,7 @@ namespace HesabKetab
             Cmb_NumberType.ValueMember = "PhonesTypeID";
         }
 
-        private void cmb2Fill()
+        private void UDF_CmbCustomerFill()
         {
             Class_DbConnection myDB = new Class_DbConnection();
             // EXPR1 joins first and last name with a space, so "first" and "last" show as "first
@@ -59,10 +59,10 @@ namespace HesabKetab
             Cmb_Customer.ValueMember = "CustomerID";
         }
 
-        private void cmb3Fill()
+        private void UDF_CmbCustomersSearchFill()
         {
             Class_DbConnection myDB = new Class_DbConnection();
-            // Runs the same query as cmb2Fill, but the search combo gets its own data source from
+            // Runs the same query as UDF_CmbCustomerFill, but the search combo gets its own data source from
             // a separate call.
             Cmb_CustomersSearch.DataSource = myDB.UDF_SelectStatement("SELECT tblCustomer.CustomerID, CusName & \" \" & CusSName AS EXPR1 FROM tblCustomer;");
             Cmb_CustomersSearch.DisplayMember = "EXPR1";
@@ -78,9 +78,9 @@ namespace HesabKetab
         {
             // Permissions are applied before the combos are filled.
             UDF_SetPerms();
-            cmb1Fill();
-            cmb2Fill();
-            cmb3Fill();
+            UDF_CmbNumberTypeFill();
+            UDF_CmbCustomerFill();
+            UDF_CmbCustomersSearchFill();
         }
 
         private void UDF_SetPerms()
@@ -120,8 +120,8 @@ namespace HesabKetab
             UDF_ChangeGrp();
             // Clearing Txt_DelID here keeps a create from carrying the last selected row's ID.
             UDF_ClearText();
-            cmb1Fill();
-            cmb2Fill();
+            UDF_CmbNumberTypeFill();
+            UDF_CmbCustomerFill();
         }
 
         protected void UDF_ClearText()

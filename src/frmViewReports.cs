@@ -166,8 +166,8 @@ namespace HesabKetab
                 Cursor.Current = Cursors.WaitCursor;
                 try
                 {
-                    decimal test1 = 0;
-                    decimal test2 = 0;
+                    decimal dec_SumBestankar = 0;
+                    decimal dec_SumBedehkar = 0;
                     decimal total = 0;
 
                     if (dtsXtblHa.DtBedBesReport.Rows.Count > 0)
@@ -187,10 +187,10 @@ namespace HesabKetab
                         NewRowOfReport["BestanKarPool"] = decimal.Parse(ItmRow.Cells["Bedehkar"].Value.ToString());
                         NewRowOfReport["BedehKarPool"] = decimal.Parse(ItmRow.Cells["Bestankar"].Value.ToString());
 
-                        // Bedehkar holds negative amounts and Bestankar positive ones, so test2
-                        // sums to zero or less and test1 to zero or more.
-                        test2 = test2 + decimal.Parse(ItmRow.Cells["Bedehkar"].Value.ToString());
-                        test1 = test1 + decimal.Parse(ItmRow.Cells["Bestankar"].Value.ToString());
+                        // Bedehkar holds negative amounts and Bestankar positive ones, so dec_SumBedehkar
+                        // sums to zero or less and dec_SumBestankar to zero or more.
+                        dec_SumBedehkar = dec_SumBedehkar + decimal.Parse(ItmRow.Cells["Bedehkar"].Value.ToString());
+                        dec_SumBestankar = dec_SumBestankar + decimal.Parse(ItmRow.Cells["Bestankar"].Value.ToString());
                         NewRowOfReport["MandehPool"] = decimal.Parse(ItmRow.Cells["MyTotalPay"].Value.ToString());
                         NewRowOfReport["SabtKonandehNameSname"] = UDF_GetUserNameSnameByUserID(int.Parse(ItmRow.Cells["UsersID"].Value.ToString()));
                         dtsXtblHa.Tables["DtBedBesReport"].Rows.Add(NewRowOfReport);
@@ -198,7 +198,7 @@ namespace HesabKetab
 
                     // The total is income plus the negative expense sum. For example, 800 and -200
                     // give 600.
-                    total = test1 + test2;
+                    total = dec_SumBestankar + dec_SumBedehkar;
 
                     Stimulsoft.Report.StiReport NewReport = new Stimulsoft.Report.StiReport();
                     // The designer report is cloned, so each export starts from the same template.
@@ -209,10 +209,10 @@ namespace HesabKetab
                     // The report is compiled before its variables are assigned, because the values
                     // go into the compiled report.
                     NewReport.Compile();
-                    NewReport["VarForooshHa"] = test1;
+                    NewReport["VarForooshHa"] = dec_SumBestankar;
                     // The expense sum is negated so the report shows it as a positive figure, for
                     // example -200 becomes 200.
-                    NewReport["VarKharidHa"] = test2 * -1;
+                    NewReport["VarKharidHa"] = dec_SumBedehkar * -1;
                     NewReport["VarTotalHa"] = total;
 
                     NewReport.Show();

@@ -21,17 +21,17 @@ namespace HesabKetab.DAL
         public static DateTime UDF_GetFirstDate()
         {
             XtblProjLogDatesTableAdapter Ta_tblPrjLogs = new XtblProjLogDatesTableAdapter();
-            var dtSmplPayOrders = new DataBase.DtsXtblHa.XtblProjLogDatesDataTable();
+            var dt_LogDates = new DataBase.DtsXtblHa.XtblProjLogDatesDataTable();
 
-            Ta_tblPrjLogs.FillByBigFirst(dtSmplPayOrders);
-            return BLL.Class_SHamsiTools.ShamsiToMiladi(dtSmplPayOrders.Rows[0][0].ToString(), 1, 1);
+            Ta_tblPrjLogs.FillByBigFirst(dt_LogDates);
+            return BLL.Class_SHamsiTools.ShamsiToMiladi(dt_LogDates.Rows[0][0].ToString(), 1, 1);
         }
         public static DateTime UDF_GetLastDate()
         {
             XtblProjLogDatesTableAdapter Ta_tblPrjLogs = new XtblProjLogDatesTableAdapter();
-            var dtSmplPayOrders = new DataBase.DtsXtblHa.XtblProjLogDatesDataTable();
-            Ta_tblPrjLogs.FillByLastDate(dtSmplPayOrders);
-            return BLL.Class_SHamsiTools.ShamsiToMiladi(dtSmplPayOrders.Rows[0][0].ToString(), 1, 1);
+            var dt_LogDates = new DataBase.DtsXtblHa.XtblProjLogDatesDataTable();
+            Ta_tblPrjLogs.FillByLastDate(dt_LogDates);
+            return BLL.Class_SHamsiTools.ShamsiToMiladi(dt_LogDates.Rows[0][0].ToString(), 1, 1);
         }
     }
 }
