@@ -15,13 +15,12 @@ namespace HesabKetab.BLL
 
         }
         //Shamsi Int To Miladi ************************
-        public DateTime UDF_MiladiIntNumberToSHamsiTools(int _Year,int _Month, int _Day)
+        public DateTime UDF_SHamsiIntNumberToMiladi(int _Year,int _Month, int _Day)
         {
             PersianCalendar pc = new PersianCalendar();
             // The result is at midnight. PersianCalendar throws ArgumentOutOfRangeException for a
             // year, month or day out of range.
-            DateTime ShamsiDate = pc.ToDateTime(_Year, _Month, _Day, 0, 0, 0, 0);
-            return ShamsiDate;
+            return pc.ToDateTime(_Year, _Month, _Day, 0, 0, 0, 0);
         }
 
         //Miladi To Shamsi*********************************
@@ -43,35 +42,28 @@ namespace HesabKetab.BLL
         //Miladi int to shamsi int******************************
         public int UDF_ShamsiInIntFormat()
         {
-            int IntShamsDate = 0;      
             PersianCalendar pc = new PersianCalendar();
             // Takes a two-digit year plus month and day, e.g. 1402/03/09 gives "020309", which
             // parses to 20309. The year's leading zero is lost in the int.
-            IntShamsDate = int.Parse(pc.GetYear(DateTime.Now).ToString().Substring(2, 2) + pc.GetMonth(DateTime.Now).ToString("00") + pc.GetDayOfMonth(DateTime.Now).ToString("00"));
-            return IntShamsDate;
+            return int.Parse(pc.GetYear(DateTime.Now).ToString().Substring(2, 2) + pc.GetMonth(DateTime.Now).ToString("00") + pc.GetDayOfMonth(DateTime.Now).ToString("00"));
         }
 
         public int UDF_ShamsiInIntFormat2(DateTime DtTm_MiladiDate)
         {
-            int IntShamsDate = 0;       
             PersianCalendar pc = new PersianCalendar();
             // Keeps the four-digit year, e.g. 1402/03/09 gives 14020309, which fits in an int.
-            IntShamsDate = int.Parse(pc.GetYear(DtTm_MiladiDate).ToString().Substring(0, 4) + pc.GetMonth(DtTm_MiladiDate).ToString("00") + pc.GetDayOfMonth(DtTm_MiladiDate).ToString("00"));
-            return IntShamsDate;
+            return int.Parse(pc.GetYear(DtTm_MiladiDate).ToString().Substring(0, 4) + pc.GetMonth(DtTm_MiladiDate).ToString("00") + pc.GetDayOfMonth(DtTm_MiladiDate).ToString("00"));
         }
 
         public int UDF_ShamsiInIntFormat(DateTime DtTm_MiladiDate)
         {
-            int IntShamsDate = 0;
             PersianCalendar pc = new PersianCalendar();
-            IntShamsDate = int.Parse(pc.GetYear(DtTm_MiladiDate).ToString().Substring(2, 2) + pc.GetMonth(DtTm_MiladiDate).ToString("00") + pc.GetDayOfMonth(DtTm_MiladiDate).ToString("00"));
-            return IntShamsDate;
+            return int.Parse(pc.GetYear(DtTm_MiladiDate).ToString().Substring(2, 2) + pc.GetMonth(DtTm_MiladiDate).ToString("00") + pc.GetDayOfMonth(DtTm_MiladiDate).ToString("00"));
         }
 
         //Shamsi To Miladi********************************
         public static DateTime ShamsiToMiladi(string ShamsiDate, int int_H, int int_M)
         {
-            DateTime MiladiDate;
             // Reads fixed positions and does not check the separators. Input shorter than 10
             // characters throws ArgumentOutOfRangeException, and non-digits throw FormatException.
             string str_Year = ShamsiDate.Substring(0, 4);
@@ -79,8 +71,7 @@ namespace HesabKetab.BLL
             string str_Day = ShamsiDate.Substring(8, 2);
 
             PersianCalendar pc = new PersianCalendar();
-            MiladiDate = pc.ToDateTime(int.Parse(str_Year), int.Parse(str_Month), int.Parse(str_Day), int_H, int_M, 0, 0);
-            return MiladiDate;
+            return pc.ToDateTime(int.Parse(str_Year), int.Parse(str_Month), int.Parse(str_Day), int_H, int_M, 0, 0);
         }
 
         //Iss Shamsi Date?******************************
@@ -174,14 +165,9 @@ namespace HesabKetab.BLL
 
         private int UDF_IsKabiseh(string shamsiYaer)
         {
-            int ret = 0;
             // Returns 0 for a Persian leap year (1399, 1403, 1408), else 1, as PersianCalendar
             // counts them.
-            if (new PersianCalendar().IsLeapYear(int.Parse(shamsiYaer)))
-                ret = 0;
-            else
-                ret = 1;
-            return ret;
+            return new PersianCalendar().IsLeapYear(int.Parse(shamsiYaer)) ? 0 : 1;
         } 
     }
 }

@@ -51,10 +51,10 @@ namespace HesabKetab.DataBase {
         public MainPrjDataSet() {
             this.BeginInit();
             this.InitClass();
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 =
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler =
                 new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            base.Tables.CollectionChanged += schemaChangedHandler1;
-            base.Relations.CollectionChanged += schemaChangedHandler1;
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
             this.EndInit();
         }
 
@@ -64,10 +64,10 @@ namespace HesabKetab.DataBase {
                 base(info, context, false) {
             if ((this.IsBinarySerialized(info, context) == true)) {
                 this.InitVars(false);
-                System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1Local =
+                System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 =
                     new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-                this.Tables.CollectionChanged += schemaChangedHandler1Local;
-                this.Relations.CollectionChanged += schemaChangedHandler1Local;
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
                 return;
             }
             string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
@@ -120,10 +120,10 @@ namespace HesabKetab.DataBase {
                 this.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)) { DtdProcessing = System.Xml.DtdProcessing.Prohibit });
             }
             this.GetSerializationData(info, context);
-            System.ComponentModel.CollectionChangeEventHandler sch_2 =
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler =
                 new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            base.Tables.CollectionChanged += sch_2;
-            this.Relations.CollectionChanged += sch_2;
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
         // ---- typed table accessors ----
