@@ -331,13 +331,10 @@ namespace HesabKetab
                         using (var pen = new Pen(Color.Azure, 1))
                         {
                             graph.DrawEllipse(pen, rect);
-                            float fontSize = 5;
-                            var fontStyle = new System.Drawing.Font(FontFamily.GenericMonospace, fontSize, FontStyle.Regular);
                             // The text is placed from Pic_Member's size, not the bitmap's:
                             // 136/2-30=38 and 163/2-40=41 with integer division. StretchImage then
                             // scales the whole bitmap into the box.
                             graph.DrawString("بدون عکس", Control.DefaultFont, Brushes.Black, Pic_Member.Width / 2 - 30, Pic_Member.Height / 2 - 40);
-                            fontStyle.Dispose();
                         }
                     }
 
@@ -352,8 +349,7 @@ namespace HesabKetab
         public Image byteArrayToImage(byte[] byteArrayIn)
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArrayIn);
-            Image returnImage = Image.FromStream(ms);
-            return returnImage;
+            return Image.FromStream(ms);
         }
 
         private void cmdBrowse_Click(object sender, EventArgs e)

@@ -40,9 +40,7 @@ namespace HesabKetab
 
         private void UDF_GetUserInfo()
         {
-            DataTable dt_Info = new DataTable();
-
-            dt_Info = DAL.Class_tblUsers.UDF_GetUserProfile(BLL.Class_GlobalVars.ThisLogedUserName.Trim());
+            DataTable dt_Info = DAL.Class_tblUsers.UDF_GetUserProfile(BLL.Class_GlobalVars.ThisLogedUserName.Trim());
 
             Txt_UserName.Text = dt_Info.Rows[0][1].ToString();
             Txt_Name.Text = dt_Info.Rows[0][3].ToString();

@@ -75,7 +75,7 @@ namespace HesabKetab
         //Clear All Text
         protected void UDF_ClearText()
         {
-            txt_Message1.Text = ""; Txt_Mobile.Text = ""; Txt_Name.Text = ""; Txt_Name.Text = "";
+            txt_Message1.Text = ""; Txt_Mobile.Text = ""; Txt_Name.Text = "";
             Txt_NewPass.Text = ""; Txt_SName.Text = ""; Txt_UserName.Text = "";
         }
 

@@ -124,7 +124,6 @@ namespace HesabKetab
         private void timer1_Tick(object sender, EventArgs e)
         {
             DAL.Class_DbConnection UseCls = new DAL.Class_DbConnection();
-            dtTimer = new DataTable();
             dtTimer = UseCls.UDF_SelectStatement(@"select * from  XtblTotalInvites1 ");
             int_RecordCounts = dtTimer.Rows.Count;
 
@@ -213,31 +212,29 @@ namespace HesabKetab
         /// </summary>
         private void UDF_CheckMenuAccessLevels()
         {
-            Btn_Exit.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(22, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            Btn_Exit.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(22, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_Creadit.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(02, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_Creadit.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(02, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_Debts.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(07, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_Debts.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(07, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_Customer.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(23, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_Customer.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(23, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_EditProfile.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(12, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_EditProfile.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(12, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_EditUsers.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(13, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_EditUsers.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(13, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_PhoneNumbers.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(31, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_PhoneNumbers.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(31, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_PhoneNumbers.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(31, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_Report.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(18, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_Report.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(18, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_Search.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(37, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_Search.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(37, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
-
-            this.Btn_InviteAdm.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(27, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_InviteAdm.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(27, BLL.Class_GlobalVars.ThisLogedUserID);
             
-            this.Btn_InviteSetting.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(DAL.Class_MenuIDs.InviteTimerSetting, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_InviteSetting.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(DAL.Class_MenuIDs.InviteTimerSetting, BLL.Class_GlobalVars.ThisLogedUserID);
 
-            this.Btn_UserAccess.Enabled = (DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(21, BLL.Class_GlobalVars.ThisLogedUserID)) ? true : false;
+            this.Btn_UserAccess.Enabled = DAL.Class_CheckAccessLevels.UDF_ChackUserAccessLevel(21, BLL.Class_GlobalVars.ThisLogedUserID);
         }
 
         /// <summary>
@@ -246,7 +243,6 @@ namespace HesabKetab
         /// </summary>
         private void UDF_CreateBackUp()
         {
-            string DatabasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\DataBase\\MainPrj.mdb";
             string DatabaseName = "MainPrj.mdb";
             string workDatabasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\DataBase";
             string backupPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\BackUpDataBase";

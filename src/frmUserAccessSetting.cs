@@ -25,13 +25,9 @@ namespace HesabKetab
         private void UDF_SetPerms()
         {
 
-            Button Btn_SelectUserLcl = this.Btn_SelectUser;
-            Button Btn_SaveLcl = Btn_Save;
-            Button Btn_CancelLcl = Btn_Cancel;
-            int bitAccess = Class_CheckAccessLevels.UDF_ChackUserAccessLevel(21, Class_GlobalVars.ThisLogedUserID) == true ? 1 : 0;
-            bool blBitAccess = (bitAccess == 1 ? true : false);
-            Btn_CancelLcl.Enabled = bitAccess == 1 ? true : false;
-            Btn_SaveLcl.Enabled = Btn_SelectUserLcl.Enabled = blBitAccess;
+            bool blBitAccess = Class_CheckAccessLevels.UDF_ChackUserAccessLevel(21, Class_GlobalVars.ThisLogedUserID);
+            Btn_Cancel.Enabled = blBitAccess;
+            Btn_Save.Enabled = Btn_SelectUser.Enabled = blBitAccess;
 
         }
 
@@ -110,7 +106,7 @@ namespace HesabKetab
 
         private void InsertNodes(TreeNode n, int hdrID)
         {
-            using (OleDbConnection conn = new OleDbConnection(HesabKetab.Properties.Settings.Default.MainPrjConnectionString.ToString().Trim()))
+            using (OleDbConnection conn = new OleDbConnection(HesabKetab.Properties.Settings.Default.MainPrjConnectionString.Trim()))
             {
                 conn.Open();
                 var catCommand = new OleDbCommand("select * from tblMenus where MenuParentID = ?", conn);
@@ -220,12 +216,12 @@ namespace HesabKetab
             TreeNodeCollection nodes = treeView.Nodes;
             foreach (TreeNode n in nodes)
             {
-                PrintRecursive(n);
+                UDF_SaveCheckedNodes(n);
             }
 
         }
 
-        private void PrintRecursive(TreeNode treeNode)
+        private void UDF_SaveCheckedNodes(TreeNode treeNode)
         {
             if (treeNode.Checked )
             {
@@ -237,7 +233,7 @@ namespace HesabKetab
 
             foreach (TreeNode n in treeNode.Nodes )
             {
-                PrintRecursive(n);
+                UDF_SaveCheckedNodes(n);
             }
         }
     }

@@ -200,9 +200,8 @@ namespace HesabKetab
                     // give 600.
                     total = dec_SumBestankar + dec_SumBedehkar;
 
-                    Stimulsoft.Report.StiReport NewReport = new Stimulsoft.Report.StiReport();
                     // The designer report is cloned, so each export starts from the same template.
-                    NewReport = (Stimulsoft.Report.StiReport)stiReport1.Clone();
+                    Stimulsoft.Report.StiReport NewReport = (Stimulsoft.Report.StiReport)stiReport1.Clone();
                     // The view sort compares DateShamsiSanad as text, not as a date.
                     dtsXtblHa.DtBedBesReport.DefaultView.Sort = "DateShamsiSanad";
                     NewReport.RegData(dtsXtblHa.DtBedBesReport);

@@ -27,38 +27,38 @@ namespace BLL
                 switch (ch)
                 {
                     case '0':
-                        str_Out = (str_Out += "٠");
+                        str_Out += "٠";
                         break;
                     case '1':
-                        str_Out = (str_Out += "١");
+                        str_Out += "١";
                         break;
                     case '2':
-                        str_Out = (str_Out += "٢");
+                        str_Out += "٢";
                         break;
                     case '3':
-                        str_Out = (str_Out += "٣");
+                        str_Out += "٣";
                         break;
                     case '4':
                         // The digits 4, 5 and 6 use the Persian forms while the other digits use
                         // the Arabic-Indic forms, so the output mixes the two Unicode digit sets.
-                        str_Out = (str_Out += "۴");
+                        str_Out += "۴";
                         break;
                     case '5':
-                        str_Out = (str_Out += "۵");
+                        str_Out += "۵";
                         break;
                     case '6':
-                        str_Out = (str_Out += "۶");
+                        str_Out += "۶";
                         break;
                     case '7':
-                        str_Out = (str_Out += "٧");
+                        str_Out += "٧";
                         break;
                     case '8':
-                        str_Out = (str_Out += "٨");
+                        str_Out += "٨";
                         break;
                     case '9':
-                        str_Out = (str_Out += "٩");
+                        str_Out += "٩";
                         break;
-                    default: str_Out = (str_Out += ch);
+                    default: str_Out += ch;
                         break;
                 }
 

@@ -7,7 +7,7 @@ namespace HesabKetab.BLL
         public static string UDF_NameForMdbFileBackUp()
         {
             string str = BLL.Class_SHamsiTools.UDF_MiladiToShmasiSt(DateTime.Now).Replace("/", "");
-            str = str + "_" + DateTime.Now.Hour.ToString("00").Trim() + "_" + DateTime.Now.Minute.ToString("00") + "_" + DateTime.Now.Second.ToString("00") + ".mdb";
+            str = str + "_" + DateTime.Now.Hour.ToString("00") + "_" + DateTime.Now.Minute.ToString("00") + "_" + DateTime.Now.Second.ToString("00") + ".mdb";
             return str;
         }
     }

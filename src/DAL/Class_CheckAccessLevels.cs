@@ -13,7 +13,7 @@ namespace HesabKetab.DAL
             Dt_tblMenuAccessLevels = new MainPrjDataSet.tblMenuAccessLevelsDataTable();
             Ta_tblMenuAccessLevels = new tblMenuAccessLevelsTableAdapter();
             Ta_tblMenuAccessLevels.FillByUserAccess(Dt_tblMenuAccessLevels, int_UserID, int_MenuID);
-            return Dt_tblMenuAccessLevels.Rows.Count > 0 ? true : false;
+            return Dt_tblMenuAccessLevels.Rows.Count > 0;
         }
 
 

@@ -21,9 +21,7 @@ namespace HesabKetab.DAL
         {
             DataBase.MainPrjDataSetTableAdapters.tblInviteMinutesTableAdapter adp = new DataBase.MainPrjDataSetTableAdapters.tblInviteMinutesTableAdapter();
             adp.UpdateTotals(int_Days,1);
-            adp = new DataBase.MainPrjDataSetTableAdapters.tblInviteMinutesTableAdapter();
             adp.UpdateTotals(int_Mitutes, 2);
-            adp = new DataBase.MainPrjDataSetTableAdapters.tblInviteMinutesTableAdapter();
             adp.UpdateTotals(int_Seconds, 3);
             // The flag is stored as 1 or 0 in the same value column as the numeric settings.
             adp.UpdateTotals((Bln_State == true ? 1 : 0), 4);
@@ -41,7 +39,7 @@ namespace HesabKetab.DAL
            int_ImportTime = int.Parse(dt.Rows[1][1].ToString());
            int_ShowTime = int.Parse(dt.Rows[2][1].ToString());
            // Any stored value other than 1 counts as disabled.
-           Bln_TimerState = int.Parse(dt.Rows[3][1].ToString()) == 1 ? true : false;
+           Bln_TimerState = int.Parse(dt.Rows[3][1].ToString()) == 1;
            return Bln_TimerState;
         }
 

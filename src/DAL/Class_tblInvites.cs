@@ -10,9 +10,7 @@ namespace HesabKetab.DAL
             DataBase.MainPrjDataSet.tblInvitesDataTable dt_Invites = new DataBase.MainPrjDataSet.tblInvitesDataTable();
             DataBase.MainPrjDataSetTableAdapters.tblInvitesTableAdapter ta_Invites = new DataBase.MainPrjDataSetTableAdapters.tblInvitesTableAdapter();
 
-            DataTable dt_Gather = new DataTable();
-
-            dt_Gather = dt_Invites.Clone();
+            DataTable dt_Gather = dt_Invites.Clone();
 
             ta_Invites.Fill(dt_Invites);
 
