@@ -65,10 +65,10 @@ namespace HesabKetab
             {
                 if (DAL.Class_tblUsers.UDF_LoginUser(Txt_UserName.Text.Trim(), Txt_CurrentPassword.Text.Trim()))
                 {
-                    DAL.Class_tblUsers.UDF_SaveProfileNoPassword(Txt_UserName.Text.Trim(),SL.Class_EncDencPwa.UDF_EncryptPassword(Txt_NewPass.Text.Trim()),
-                                                                 Txt_Name.Text.Trim(),
-                                                                 Txt_SName.Text.Trim(),
-                                                                 Txt_Mobile.Text.Trim());
+                    DAL.Class_tblUsers.UDF_SaveProfileWithPassword(Txt_UserName.Text.Trim(),SL.Class_EncDencPwa.UDF_EncryptPassword(Txt_NewPass.Text.Trim()),
+                                                                   Txt_Name.Text.Trim(),
+                                                                   Txt_SName.Text.Trim(),
+                                                                   Txt_Mobile.Text.Trim());
                     UDF_GetUserInfo();
 
                     txt_Message1.Text = "ویرایش انجام شد . . .";

@@ -45,7 +45,7 @@ namespace HesabKetab.DAL
         /// <summary>
         /// Saves the profile with a password that the caller has already encrypted.
         /// </summary>
-        public static void UDF_SaveProfileNoPassword(string Str_UserName, string Str_EncryptedPassword, string Str_NameOfUser, string Str_SNameOfUser, string Str_Mobile)
+        public static void UDF_SaveProfileWithPassword(string Str_UserName, string Str_EncryptedPassword, string Str_NameOfUser, string Str_SNameOfUser, string Str_Mobile)
         {
             Class_DbConnection Cls_Db = new Class_DbConnection();
             Cls_Db.cmd.Parameters.Add("@PIsersPwa", OleDbType.VarWChar).Value = Str_EncryptedPassword;
@@ -82,7 +82,7 @@ namespace HesabKetab.DAL
         public static void UDF_SaveProfileMainWithPwa(string Str_UserName, string Str_Password, string Str_NameOfUser, string Str_SNameOfUser, string Str_Mobile, bool Bln_Activated)
         {
             UDF_SaveActivation(Str_UserName, Bln_Activated);
-            UDF_SaveProfileNoPassword(Str_UserName, SL.Class_EncDencPwa.UDF_EncryptPassword(Str_Password), Str_NameOfUser, Str_SNameOfUser, Str_Mobile);
+            UDF_SaveProfileWithPassword(Str_UserName, SL.Class_EncDencPwa.UDF_EncryptPassword(Str_Password), Str_NameOfUser, Str_SNameOfUser, Str_Mobile);
         }
 
         private static void UDF_SaveActivation(string Str_UserName, bool Bln_Activated)
