@@ -12,8 +12,7 @@ namespace HesabKetab.DAL
         public static void UDF_MakeAllMenuCRC()
         {
             Class_DbConnection Cls_Db = new Class_DbConnection();
-            var dt = new System.Data.DataTable();
-            dt = Cls_Db.UDF_SelectStatement("select * from tblMenus");
+            var dt = Cls_Db.UDF_SelectStatement("select * from tblMenus");
 
             HesabKetab.DataBase.MainPrjDataSetTableAdapters.tblMenusTableAdapter Ta_Menus;
 
@@ -27,8 +26,7 @@ namespace HesabKetab.DAL
         public static bool UDF_ChaeckMenuCrc()
         {
             Class_DbConnection Cls_Db = new Class_DbConnection();
-            var dt = new System.Data.DataTable();
-            dt = Cls_Db.UDF_SelectStatement("select * from tblMenus");
+            var dt = Cls_Db.UDF_SelectStatement("select * from tblMenus");
             string strCrc;
             foreach (System.Data.DataRow dr in dt.Rows)
             {
