@@ -40,8 +40,8 @@ namespace HesabKetab
 
         #region "Timer"
         /// <summary>
-        /// Each tick toggles visibility and int_ShowCount counts the shows. The fifth show is hidden on
-        /// the same tick, so the label blinks four times over nine ticks, about 4.5 s at 500 ms.
+        /// Each tick toggles visibility and int_ShowCount counts the shows. The fifth show is hidden
+        /// on the same tick, so the label blinks four times over nine ticks, about 4.5 s at 500 ms.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {

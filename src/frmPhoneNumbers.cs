@@ -62,8 +62,8 @@ namespace HesabKetab
         private void UDF_CmbCustomersSearchFill()
         {
             Class_DbConnection myDB = new Class_DbConnection();
-            // Runs the same query as UDF_CmbCustomerFill, but the search combo gets its own data source from
-            // a separate call.
+            // Runs the same query as UDF_CmbCustomerFill, but the search combo gets its own data
+            // source from a separate call.
             Cmb_CustomersSearch.DataSource = myDB.UDF_SelectStatement("SELECT tblCustomer.CustomerID, CusName & \" \" & CusSName AS EXPR1 FROM tblCustomer;");
             Cmb_CustomersSearch.DisplayMember = "EXPR1";
             Cmb_CustomersSearch.ValueMember = "CustomerID";

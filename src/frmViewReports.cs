@@ -187,8 +187,8 @@ namespace HesabKetab
                         NewRowOfReport["BestanKarPool"] = decimal.Parse(ItmRow.Cells["Bedehkar"].Value.ToString());
                         NewRowOfReport["BedehKarPool"] = decimal.Parse(ItmRow.Cells["Bestankar"].Value.ToString());
 
-                        // Bedehkar holds negative amounts and Bestankar positive ones, so dec_SumBedehkar
-                        // sums to zero or less and dec_SumBestankar to zero or more.
+                        // Bedehkar holds negative amounts and Bestankar positive ones, so
+                        // dec_SumBedehkar sums to zero or less and dec_SumBestankar to zero or more.
                         dec_SumBedehkar = dec_SumBedehkar + decimal.Parse(ItmRow.Cells["Bedehkar"].Value.ToString());
                         dec_SumBestankar = dec_SumBestankar + decimal.Parse(ItmRow.Cells["Bestankar"].Value.ToString());
                         NewRowOfReport["MandehPool"] = decimal.Parse(ItmRow.Cells["MyTotalPay"].Value.ToString());
